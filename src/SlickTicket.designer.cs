@@ -912,5 +912,802 @@ namespace SlickTicket.DomainModel
 			}
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.attachments")]
+	public partial class attachment : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _ticket_ref;
+		
+		private EntityRef<ticket> _ticket;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        partial void Onticket_refChanging(int value);
+        partial void Onticket_refChanged();
+        #endregion
+
+        public attachment()
+        {
+            this._ticket = default(EntityRef<ticket>);
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ticket_ref", DbType="Int NOT NULL")]
+		public int ticket_ref
+		{
+			get
+			{
+				return this._ticket_ref;
+			}
+            set
+            {
+                if ((this._ticket_ref != value))
+                {
+                    if (this._ticket.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.Onticket_refChanging(value);
+                    this.SendPropertyChanging();
+                    this._ticket_ref = value;
+                    this.SendPropertyChanged("ticket_ref");
+                    this.Onticket_refChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ticket_attachment", Storage="_ticket", ThisKey="ticket_ref", OtherKey="id", IsForeignKey=true)]
+		public ticket ticket
+		{
+			get
+			{
+				return this._ticket.Entity;
+			}
+			set
+			{
+				ticket previousValue = this._ticket.Entity;
+				if (((previousValue != value) 
+							|| (this._ticket.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._ticket.Entity = null;
+						previousValue.attachments.Remove(this);
+					}
+					this._ticket.Entity = value;
+					if ((value != null))
+					{
+						value.attachments.Add(this);
+						this._ticket_ref = value.id;
+					}
+					else
+					{
+						this._ticket_ref = default(int);
+					}
+					this.SendPropertyChanged("ticket");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.comments")]
+	public partial class comment : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _ticket_ref;
+		
+		private EntityRef<ticket> _ticket;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        partial void Onticket_refChanging(int value);
+        partial void Onticket_refChanged();
+        #endregion
+
+        public comment()
+        {
+            this._ticket = default(EntityRef<ticket>);
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ticket_ref", DbType="Int NOT NULL")]
+		public int ticket_ref
+		{
+			get
+			{
+				return this._ticket_ref;
+			}
+            set
+            {
+                if ((this._ticket_ref != value))
+                {
+                    if (this._ticket.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.Onticket_refChanging(value);
+                    this.SendPropertyChanging();
+                    this._ticket_ref = value;
+                    this.SendPropertyChanged("ticket_ref");
+                    this.Onticket_refChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ticket_comment", Storage="_ticket", ThisKey="ticket_ref", OtherKey="id", IsForeignKey=true)]
+		public ticket ticket
+		{
+			get
+			{
+				return this._ticket.Entity;
+			}
+			set
+			{
+				ticket previousValue = this._ticket.Entity;
+				if (((previousValue != value) 
+							|| (this._ticket.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._ticket.Entity = null;
+						previousValue.comments.Remove(this);
+					}
+					this._ticket.Entity = value;
+					if ((value != null))
+					{
+						value.comments.Add(this);
+						this._ticket_ref = value.id;
+					}
+					else
+					{
+						this._ticket_ref = default(int);
+					}
+					this.SendPropertyChanged("ticket");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.sub_units")]
+	public partial class sub_unit : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _unit_ref;
+		
+		private EntitySet<ticket> _tickets;
+		
+		private EntitySet<ticket> _tickets1;
+		
+		private EntitySet<ticket> _tickets2;
+		
+		private EntityRef<unit> _unit;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        partial void Onunit_refChanging(int value);
+        partial void Onunit_refChanged();
+        #endregion
+
+        public sub_unit()
+        {
+            this._tickets = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets), new Action<ticket>(this.detach_tickets));
+            this._tickets1 = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets1), new Action<ticket>(this.detach_tickets1));
+            this._tickets2 = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets2), new Action<ticket>(this.detach_tickets2));
+            this._unit = default(EntityRef<unit>);
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_unit_ref", DbType="Int NOT NULL")]
+		public int unit_ref
+		{
+			get
+			{
+				return this._unit_ref;
+			}
+            set
+            {
+                if ((this._unit_ref != value))
+                {
+                    if (this._unit.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.Onunit_refChanging(value);
+                    this.SendPropertyChanging();
+                    this._unit_ref = value;
+                    this.SendPropertyChanged("unit_ref");
+                    this.Onunit_refChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="sub_unit_ticket", Storage="_tickets", ThisKey="id", OtherKey="assigned_to_group")]
+		public EntitySet<ticket> tickets
+		{
+			get
+			{
+				return this._tickets;
+			}
+            set
+            {
+                this._tickets.Assign(value);
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="sub_unit_ticket1", Storage="_tickets1", ThisKey="id", OtherKey="assigned_to_group_last")]
+		public EntitySet<ticket> tickets1
+		{
+			get
+			{
+				return this._tickets1;
+			}
+            set
+            {
+                this._tickets1.Assign(value);
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="sub_unit_ticket2", Storage="_tickets2", ThisKey="id", OtherKey="originating_group")]
+		public EntitySet<ticket> tickets2
+		{
+			get
+			{
+				return this._tickets2;
+			}
+            set
+            {
+                this._tickets2.Assign(value);
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="unit_sub_unit", Storage="_unit", ThisKey="unit_ref", OtherKey="id", IsForeignKey=true)]
+		public unit unit
+		{
+			get
+			{
+				return this._unit.Entity;
+			}
+			set
+			{
+				unit previousValue = this._unit.Entity;
+				if (((previousValue != value) 
+							|| (this._unit.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._unit.Entity = null;
+						previousValue.sub_units.Remove(this);
+					}
+					this._unit.Entity = value;
+					if ((value != null))
+					{
+						value.sub_units.Add(this);
+						this._unit_ref = value.id;
+					}
+					else
+					{
+						this._unit_ref = default(int);
+					}
+					this.SendPropertyChanged("unit");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit = this;
+		}
+		
+		private void detach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit = null;
+		}
+		
+		private void attach_tickets1(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit1 = this;
+		}
+		
+		private void detach_tickets1(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit1 = null;
+		}
+		
+		private void attach_tickets2(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit2 = this;
+		}
+		
+		private void detach_tickets2(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.sub_unit2 = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.priorities")]
+	public partial class priority : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private EntitySet<ticket> _tickets;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        #endregion
+
+        public priority()
+        {
+            this._tickets = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets), new Action<ticket>(this.detach_tickets));
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="priority_ticket", Storage="_tickets", ThisKey="id", OtherKey="priority")]
+		public EntitySet<ticket> tickets
+		{
+			get
+			{
+				return this._tickets;
+			}
+            set
+            {
+                this._tickets.Assign(value);
+            }
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.priority1 = this;
+		}
+		
+		private void detach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.priority1 = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.users")]
+	public partial class user : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private EntitySet<ticket> _tickets;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        #endregion
+
+        public user()
+        {
+            this._tickets = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets), new Action<ticket>(this.detach_tickets));
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_ticket", Storage="_tickets", ThisKey="id", OtherKey="submitter")]
+		public EntitySet<ticket> tickets
+		{
+			get
+			{
+				return this._tickets;
+			}
+            set
+            {
+                this._tickets.Assign(value);
+            }
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = this;
+		}
+		
+		private void detach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.statuses")]
+	public partial class statuse : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private EntitySet<ticket> _tickets;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        #endregion
+
+        public statuse()
+        {
+            this._tickets = new EntitySet<ticket>(new Action<ticket>(this.attach_tickets), new Action<ticket>(this.detach_tickets));
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="statuse_ticket", Storage="_tickets", ThisKey="id", OtherKey="ticket_status")]
+		public EntitySet<ticket> tickets
+		{
+			get
+			{
+				return this._tickets;
+			}
+            set
+            {
+                this._tickets.Assign(value);
+            }
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.statuse = this;
+		}
+		
+		private void detach_tickets(ticket entity)
+		{
+			this.SendPropertyChanging();
+			entity.statuse = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.security_levels")]
+	public partial class security_level : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private EntitySet<user_group> _user_groups;
+
+        #region Extensibility Method Definitions
+        partial void OnidChanging(int value);
+        partial void OnidChanged();
+        #endregion
+
+        public security_level()
+        {
+            this._user_groups = new EntitySet<user_group>(new Action<user_group>(this.attach_user_groups), new Action<user_group>(this.detach_user_groups));
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+            set
+            {
+                if ((this._id != value))
+                {
+                    this.OnidChanging(value);
+                    this.SendPropertyChanging();
+                    this._id = value;
+                    this.SendPropertyChanged("id");
+                    this.OnidChanged();
+                }
+            }
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="security_level_user_group", Storage="_user_groups", ThisKey="id", OtherKey="security_level")]
+		public EntitySet<user_group> user_groups
+		{
+			get
+			{
+				return this._user_groups;
+			}
+            set
+            {
+                this._user_groups.Assign(value);
+            }
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_user_groups(user_group entity)
+		{
+			this.SendPropertyChanging();
+			entity.security_level1 = this;
+		}
+		
+		private void detach_user_groups(user_group entity)
+		{
+			this.SendPropertyChanging();
+			entity.security_level1 = null;
+		}
+	}
 }
 #pragma warning restore 1591
